@@ -1,4 +1,5 @@
 using System;
+using System.Numerics;
 
 namespace HelloWorld
 {
@@ -12,7 +13,7 @@ namespace HelloWorld
         internal int kvartira;
 
         internal long kreditkarta;
-        internal long bankchet;
+        internal BigInteger bankchet;
     }
     class Program
     {
@@ -42,7 +43,7 @@ namespace HelloWorld
             one.kreditkarta = long.Parse(Console.ReadLine());
 
             Console.WriteLine("Введите номер банковского счёта");
-            one.bankchet = long.Parse(Console.ReadLine());
+            one.bankchet = BigInteger.Parse(Console.ReadLine());
 
             Console.Write("Ф И О: " + one.familia + " ");
             Console.Write(one.name + " ");
